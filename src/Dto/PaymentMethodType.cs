@@ -1,0 +1,11 @@
+namespace Calmezo.Fiscalizations.Hungary.Dto
+{
+    public enum PaymentMethodType
+    {
+        TRANSFER,
+        CASH,
+        CARD,
+        VOUCHER,
+        OTHER
+    }
+}
